@@ -404,7 +404,7 @@ internal partial class SettingsFrm : Form
 		}
 		// && stops at the first field that fails, so the later fields are not parsed once one is
 		// rejected.
-		return IsValid(text1) && IsValid(text2) && IsValid(text3) && IsValid(text4);
+		return IsValid(text1) && IsValid(text2) && IsValid(text3) && IsValid(text4, true);
 	}
 
 	/// <summary>
