@@ -317,10 +317,10 @@ namespace KoersEngine
       else
         P1Current = (float)Math.Round((double)(P1Current * p1Ratio), 2);
       P1PriceLbl.Text = string.Concat(P1Current + 0.001);
-      // Rounded to cents, with a literal "0" appended. Example: -0.04 becomes "-0.040" and -0.1
-      // becomes "-0.10". The text is parsed back just below, so it must stay a number that parses
-      // in the current culture.
-      P1DifferenceLbl.Text = string.Concat(Math.Round((double)(P1Current - currentPrice), 2), "0");
+      // Rounded to cents, with a literal "0" appended. Example: -0.04 becomes "-0.040", -0.1
+      // becomes "-0.10" and -1 becomes "-1.00". The text is parsed back just below, so it must stay
+      // a number that parses in the current culture.
+      P1DifferenceLbl.Text = string.Concat(Math.Round((double)(P1Current - currentPrice), 2).ToString("0.0#"), "0");
       // Percent change relative to the old price. Example: going from 2.00 to 1.96 gives -0.04 /
       // 0.02 = -2, shown as "-2.000%". An old price of 0 divides by zero here.
       var num = Convert.ToDouble(P1DifferenceLbl.Text) / (currentPrice * 0.01);
@@ -384,7 +384,7 @@ namespace KoersEngine
       else
         P2Current = (float)Math.Round((double)(P2Current * p2Ratio), 2);
       P2PriceLbl.Text = string.Concat(P2Current + 0.001);
-      P2DifferenceLbl.Text = string.Concat(Math.Round((double)(P2Current - currentPrice), 2), "0");
+      P2DifferenceLbl.Text = string.Concat(Math.Round((double)(P2Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P2DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -437,7 +437,7 @@ namespace KoersEngine
       else
         P3Current = (float)Math.Round((double)(P3Current * p3Ratio), 2);
       P3PriceLbl.Text = string.Concat(P3Current + 0.0001);
-      P3DifferenceLbl.Text = string.Concat(Math.Round((double)(P3Current - currentPrice), 2), "0");
+      P3DifferenceLbl.Text = string.Concat(Math.Round((double)(P3Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P3DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -490,7 +490,7 @@ namespace KoersEngine
       else
         P4Current = (float)Math.Round((double)(P4Current * p4Ratio), 2);
       P4PriceLbl.Text = string.Concat(P4Current + 0.001);
-      P4DifferenceLbl.Text = string.Concat(Math.Round((double)(P4Current - currentPrice), 2), "0");
+      P4DifferenceLbl.Text = string.Concat(Math.Round((double)(P4Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P4DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -543,7 +543,7 @@ namespace KoersEngine
       else
         P5Current = (float)Math.Round((double)(P5Current * p5Ratio), 2);
       P5PriceLbl.Text = string.Concat(P5Current + 0.001);
-      P5DifferenceLbl.Text = string.Concat(Math.Round((double)(P5Current - currentPrice), 2), "0");
+      P5DifferenceLbl.Text = string.Concat(Math.Round((double)(P5Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P5DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -596,7 +596,7 @@ namespace KoersEngine
       else
         P6Current = (float)Math.Round((double)(P6Current * p6Ratio), 2);
       P6PriceLbl.Text = string.Concat(P6Current + 0.001);
-      P6DifferenceLbl.Text = string.Concat(Math.Round((double)(P6Current - currentPrice), 2), "0");
+      P6DifferenceLbl.Text = string.Concat(Math.Round((double)(P6Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P6DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -649,7 +649,7 @@ namespace KoersEngine
       else
         P7Current = (float)Math.Round((double)(P7Current * p7Ratio), 2);
       P7PriceLbl.Text = string.Concat(P7Current + 0.001);
-      P7DifferenceLbl.Text = string.Concat(Math.Round((double)(P7Current - currentPrice), 2), "0");
+      P7DifferenceLbl.Text = string.Concat(Math.Round((double)(P7Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P7DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -702,7 +702,7 @@ namespace KoersEngine
       else
         P8Current = (float)Math.Round((double)(P8Current * p8Ratio), 2);
       P8PriceLbl.Text = string.Concat(P8Current + 0.001);
-      P8DifferenceLbl.Text = string.Concat(Math.Round((double)(P8Current - currentPrice), 2), "0");
+      P8DifferenceLbl.Text = string.Concat(Math.Round((double)(P8Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P8DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -755,7 +755,7 @@ namespace KoersEngine
       else
         P9Current = (float)Math.Round((double)(P9Current * p9Ratio), 2);
       P9PriceLbl.Text = string.Concat(P9Current + 0.001);
-      P9DifferenceLbl.Text = string.Concat(Math.Round((double)(P9Current - currentPrice), 2), "0");
+      P9DifferenceLbl.Text = string.Concat(Math.Round((double)(P9Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P9DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -808,7 +808,7 @@ namespace KoersEngine
       else
         P10Current = (float)Math.Round((double)(P10Current * p10Ratio), 2);
       P10PriceLbl.Text = string.Concat(P10Current + 0.001);
-      P10DifferenceLbl.Text = string.Concat(Math.Round((double)(P10Current - currentPrice), 2), "0");
+      P10DifferenceLbl.Text = string.Concat(Math.Round((double)(P10Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P10DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -861,7 +861,7 @@ namespace KoersEngine
       else
         P11Current = (float)Math.Round((double)(P11Current * p11Ratio), 2);
       P11PriceLbl.Text = string.Concat(P11Current + 0.001);
-      P11DifferenceLbl.Text = string.Concat(Math.Round((double)(P11Current - currentPrice), 2), "0");
+      P11DifferenceLbl.Text = string.Concat(Math.Round((double)(P11Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P11DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
@@ -914,7 +914,7 @@ namespace KoersEngine
       else
         P12Current = (float)Math.Round((double)(P12Current * p12Ratio), 2);
       P12PriceLbl.Text = Convert.ToString(P12Current + 0.001);
-      P12DifferenceLbl.Text = string.Concat(Math.Round((double)(P12Current - currentPrice), 2), "0");
+      P12DifferenceLbl.Text = string.Concat(Math.Round((double)(P12Current - currentPrice), 2).ToString("0.0#"), "0");
       var num = Convert.ToDouble(P12DifferenceLbl.Text) / (currentPrice * 0.01);
       string format;
       double num1;
