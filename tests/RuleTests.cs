@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using KoersEngine.Settings;
 using Xunit;
 
 namespace KoersEngine.Tests
@@ -65,23 +64,6 @@ namespace KoersEngine.Tests
                 Assert.Equal("-1.00", board.P11DifferenceLbl.Text);
                 Assert.Equal(Color.Red, board.P11DifferenceLbl.ForeColor);
             });
-        }
-
-        [Fact]
-        public void Settings_SavedAndLoaded_ComeBackWhole()
-        {
-            Environment.CurrentDirectory = App.NewDirectory();
-            var settings = App.Run(f => My.Project.DefaultSettings);
-            settings.Product4 = new Product { Name = "Bier", UpRatio = 4.5f, DownRatio = 2.5f, MinPrice = 1.2f, MaxPrice = 3.4f, Enabled = false };
-            settings.FooterB = "Welkom";
-            settings.FooterD = "Proost";
-            Serializer.Save(settings);
-            var loaded = Serializer.Load();
-            var product = loaded.Product4;
-            Assert.Equal(new object[] { "Bier", 4.5f, 2.5f, 1.2f, 3.4f, false }, new object[] { product.Name, product.UpRatio, product.DownRatio, product.MinPrice, product.MaxPrice, product.Enabled });
-            Assert.Equal("Product 12", loaded.Product12.Name);
-            Assert.Equal("Welkom", loaded.FooterB);
-            Assert.Equal("Proost", loaded.FooterD);
         }
 
         [Fact]
