@@ -21,7 +21,7 @@ namespace KoersEngine
         private void KassaFrm_KeyPress(object eventSender, KeyPressEventArgs eventArgs)
         {
             int keyAscii = Strings.Asc(eventArgs.KeyChar);
-            switch (keyAscii)
+            switch (Strings.Asc(Strings.UCase(eventArgs.KeyChar)))
             {
                 case 66: // B
                     AddProduct(P1AmountLbl, P1Lbl, My.Project.Forms.TeletextFrm.P1PriceLbl.Text);

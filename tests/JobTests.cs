@@ -129,7 +129,10 @@ namespace KoersEngine.Tests
                 Assert.Equal(total, double.Parse(kassa.TotalLbl.Text), 6);
                 Assert.Equal(Color.Yellow, kassa.P12Lbl.ForeColor);
 
-                App.Key(kassa, 'H');
+                // Without Shift or Caps Lock the keys work the same.
+                App.Key(kassa, 'b');
+                Assert.Equal("3", kassa.P1AmountLbl.Text);
+                App.Key(kassa, 'h');
                 Assert.Equal("0", kassa.P1AmountLbl.Text);
                 Assert.Equal("0", kassa.TotalLbl.Text);
                 Assert.Equal(Color.LightGray, kassa.P1Lbl.ForeColor);
