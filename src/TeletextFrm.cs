@@ -258,29 +258,29 @@ namespace KoersEngine
     /// With Max 0, or Max+Min 0, the division yields NaN or Infinity, which the ChangePn guard then
     /// rejects.
     /// </summary>
-    public float P1RandomDown => (float)(Math.Round((double)((P1Max - P1Min) / P1Max / (P1Max + P1Min) * 5.0f * P1Down), 1));
+    public float P1RandomDown => (float)Math.Round((P1Max - P1Min) / P1Max / (P1Max + P1Min) * 5.0f * P1Down, 1);
 
-    public float P3RandomDown => (float)(Math.Round((double)((P3Max - P3Min) / P3Max / (P3Max + P3Min) * 5.0f * P3Down), 1));
+    public float P3RandomDown => (float)Math.Round((P3Max - P3Min) / P3Max / (P3Max + P3Min) * 5.0f * P3Down, 1);
 
-    public float P5RandomDown => (float)(Math.Round((double)((P5Max - P5Min) / P5Max / (P5Max + P5Min) * 5.0f * P5Down), 1));
+    public float P5RandomDown => (float)Math.Round((P5Max - P5Min) / P5Max / (P5Max + P5Min) * 5.0f * P5Down, 1);
 
-    public float P7RandomDown => (float)(Math.Round((double)((P7Max - P7Min) / P7Max / (P7Max + P7Min) * 5.0f * P7Down), 1));
+    public float P7RandomDown => (float)Math.Round((P7Max - P7Min) / P7Max / (P7Max + P7Min) * 5.0f * P7Down, 1);
 
-    public float P9RandomDown => (float)(Math.Round((double)((P9Max - P9Min) / P9Max / (P9Max + P9Min) * 5.0f * P9Down), 1));
+    public float P9RandomDown => (float)Math.Round((P9Max - P9Min) / P9Max / (P9Max + P9Min) * 5.0f * P9Down, 1);
 
-    public float P11RandomDown => (float)(Math.Round((double)((P11Max - P11Min) / P11Max / (P11Max + P11Min) * 5.0f * P11Down), 1));
+    public float P11RandomDown => (float)Math.Round((P11Max - P11Min) / P11Max / (P11Max + P11Min) * 5.0f * P11Down, 1);
 
-    public float P12RandomDown => (float)(Math.Round((double)((P12Max - P12Min) / P12Max / (P12Max + P12Min) * 5.0f * P12Down), 1));
+    public float P12RandomDown => (float)Math.Round((P12Max - P12Min) / P12Max / (P12Max + P12Min) * 5.0f * P12Down, 1);
 
-    public float P10RandomDown => (float)(Math.Round((double)((P10Max - P10Min) / P10Max / (P10Max + P10Min) * 5.0f * P10Down), 1));
+    public float P10RandomDown => (float)Math.Round((P10Max - P10Min) / P10Max / (P10Max + P10Min) * 5.0f * P10Down, 1);
 
-    public float P8RandomDown => (float)(Math.Round((double)((P8Max - P8Min) / P8Max / (P8Max + P8Min) * 5.0f * P8Down), 1));
+    public float P8RandomDown => (float)Math.Round((P8Max - P8Min) / P8Max / (P8Max + P8Min) * 5.0f * P8Down, 1);
 
-    public float P6RandomDown => (float)(Math.Round((double)((P6Max - P6Min) / P6Max / (P6Max + P6Min) * 5.0f * P6Down), 1));
+    public float P6RandomDown => (float)Math.Round((P6Max - P6Min) / P6Max / (P6Max + P6Min) * 5.0f * P6Down, 1);
 
-    public float P4RandomDown => (float)(Math.Round((double)((P4Max - P4Min) / P4Max / (P4Max + P4Min) * 5.0f * P4Down), 1));
+    public float P4RandomDown => (float)Math.Round((P4Max - P4Min) / P4Max / (P4Max + P4Min) * 5.0f * P4Down, 1);
 
-    public float P2RandomDown => (float)(Math.Round((double)((P2Max - P2Min) / P2Max / (P2Max + P2Min) * 5.0f * P2Down), 1));
+    public float P2RandomDown => (float)Math.Round((P2Max - P2Min) / P2Max / (P2Max + P2Min) * 5.0f * P2Down, 1);
 
     /// <summary>
     /// Multiplies product 1's price by the ratio. The result is rounded to cents and clamped to
@@ -295,51 +295,48 @@ namespace KoersEngine
       if (float.IsNaN(p1Ratio) || float.IsInfinity(p1Ratio) || p1Ratio == 1.0f)
         return;
       // The old price is kept for the difference and percent columns below.
-      var currentPrice = P1Current;
+      var oldPrice = P1Current;
       // The clamp test uses the value rounded to two decimals, the same value that gets stored in
       // the else branch. A product that rounds to exactly Max or Min is treated as hitting the
       // bound.
-      if (Math.Round((double)(P1Current * p1Ratio), 2) >= P1Max)
+      if (Math.Round(P1Current * p1Ratio, 2) >= P1Max)
       {
         P1Current = P1Max;
         // The price was already at the bound, so nothing really changed. Returning here leaves the
         // time stamp, colours and highlight alone, and stops a pinned price from flashing yellow
         // on every tick.
-        if (P1Current == currentPrice)
+        if (P1Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P1Current * p1Ratio), 2) <= P1Min)
+      else if (Math.Round(P1Current * p1Ratio, 2) <= P1Min)
       {
         P1Current = P1Min;
-        if (P1Current == currentPrice)
+        if (P1Current == oldPrice)
           return;
       }
       else
-        P1Current = (float)Math.Round((double)(P1Current * p1Ratio), 2);
+        P1Current = (float)Math.Round(P1Current * p1Ratio, 2);
       P1PriceLbl.Text = string.Concat(P1Current + 0.001);
       // Rounded to cents, with a literal "0" appended. Example: -0.04 becomes "-0.040", -0.1
       // becomes "-0.10" and -1 becomes "-1.00". The text is parsed back just below, so it must stay
       // a number that parses in the current culture.
-      P1DifferenceLbl.Text = string.Concat(Math.Round((double)(P1Current - currentPrice), 2).ToString("0.0#"), "0");
+      P1DifferenceLbl.Text = string.Concat(Math.Round(P1Current - oldPrice, 2).ToString("0.0#"), "0");
       // Percent change relative to the old price. Example: going from 2.00 to 1.96 gives -0.04 /
       // 0.02 = -2, shown as "-2.000%". An old price of 0 divides by zero here.
-      var num = Convert.ToDouble(P1DifferenceLbl.Text) / (currentPrice * 0.01);
+      var percent = Convert.ToDouble(P1DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
       // Changes of 10 % or more get one fewer decimal, which keeps the text within the fixed-width
       // percent label.
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P1PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P1PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P1TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       // Sign colours: red for a fall, light green with a leading "+" for a rise. A difference that
       // rounds to zero keeps whatever colour and text sign the labels had before.
@@ -368,38 +365,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p2Ratio) || float.IsInfinity(p2Ratio) || p2Ratio == 1.0f)
         return;
-      var currentPrice = P2Current;
-      if (Math.Round((double)(P2Current * p2Ratio), 2) >= P2Max)
+      var oldPrice = P2Current;
+      if (Math.Round(P2Current * p2Ratio, 2) >= P2Max)
       {
         P2Current = P2Max;
-        if (P2Current == currentPrice)
+        if (P2Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P2Current * p2Ratio), 2) <= P2Min)
+      else if (Math.Round(P2Current * p2Ratio, 2) <= P2Min)
       {
         P2Current = P2Min;
-        if (P2Current == currentPrice)
+        if (P2Current == oldPrice)
           return;
       }
       else
-        P2Current = (float)Math.Round((double)(P2Current * p2Ratio), 2);
+        P2Current = (float)Math.Round(P2Current * p2Ratio, 2);
       P2PriceLbl.Text = string.Concat(P2Current + 0.001);
-      P2DifferenceLbl.Text = string.Concat(Math.Round((double)(P2Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P2DifferenceLbl.Text) / (currentPrice * 0.01);
+      P2DifferenceLbl.Text = string.Concat(Math.Round(P2Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P2DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P2PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P2PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P2TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P2DifferenceLbl.Text) < 0.0)
       {
@@ -421,38 +415,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p3Ratio) || float.IsInfinity(p3Ratio) || p3Ratio == 1.0f)
         return;
-      var currentPrice = P3Current;
-      if (Math.Round((double)(P3Current * p3Ratio), 2) >= P3Max)
+      var oldPrice = P3Current;
+      if (Math.Round(P3Current * p3Ratio, 2) >= P3Max)
       {
         P3Current = P3Max;
-        if (P3Current == currentPrice)
+        if (P3Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P3Current * p3Ratio), 2) <= P3Min)
+      else if (Math.Round(P3Current * p3Ratio, 2) <= P3Min)
       {
         P3Current = P3Min;
-        if (P3Current == currentPrice)
+        if (P3Current == oldPrice)
           return;
       }
       else
-        P3Current = (float)Math.Round((double)(P3Current * p3Ratio), 2);
+        P3Current = (float)Math.Round(P3Current * p3Ratio, 2);
       P3PriceLbl.Text = string.Concat(P3Current + 0.0001);
-      P3DifferenceLbl.Text = string.Concat(Math.Round((double)(P3Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P3DifferenceLbl.Text) / (currentPrice * 0.01);
+      P3DifferenceLbl.Text = string.Concat(Math.Round(P3Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P3DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P3PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P3PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P3TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P3DifferenceLbl.Text) < 0.0)
       {
@@ -474,38 +465,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p4Ratio) || float.IsInfinity(p4Ratio) || p4Ratio == 1.0f)
         return;
-      var currentPrice = P4Current;
-      if (Math.Round((double)(P4Current * p4Ratio), 2) >= P4Max)
+      var oldPrice = P4Current;
+      if (Math.Round(P4Current * p4Ratio, 2) >= P4Max)
       {
         P4Current = P4Max;
-        if (P4Current == currentPrice)
+        if (P4Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P4Current * p4Ratio), 2) <= P4Min)
+      else if (Math.Round(P4Current * p4Ratio, 2) <= P4Min)
       {
         P4Current = P4Min;
-        if (P4Current == currentPrice)
+        if (P4Current == oldPrice)
           return;
       }
       else
-        P4Current = (float)Math.Round((double)(P4Current * p4Ratio), 2);
+        P4Current = (float)Math.Round(P4Current * p4Ratio, 2);
       P4PriceLbl.Text = string.Concat(P4Current + 0.001);
-      P4DifferenceLbl.Text = string.Concat(Math.Round((double)(P4Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P4DifferenceLbl.Text) / (currentPrice * 0.01);
+      P4DifferenceLbl.Text = string.Concat(Math.Round(P4Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P4DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P4PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P4PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P4TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P4DifferenceLbl.Text) < 0.0)
       {
@@ -527,38 +515,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p5Ratio) || float.IsInfinity(p5Ratio) || p5Ratio == 1.0f)
         return;
-      var currentPrice = P5Current;
-      if (Math.Round((double)(P5Current * p5Ratio), 2) >= P5Max)
+      var oldPrice = P5Current;
+      if (Math.Round(P5Current * p5Ratio, 2) >= P5Max)
       {
         P5Current = P5Max;
-        if (P5Current == currentPrice)
+        if (P5Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P5Current * p5Ratio), 2) <= P5Min)
+      else if (Math.Round(P5Current * p5Ratio, 2) <= P5Min)
       {
         P5Current = P5Min;
-        if (P5Current == currentPrice)
+        if (P5Current == oldPrice)
           return;
       }
       else
-        P5Current = (float)Math.Round((double)(P5Current * p5Ratio), 2);
+        P5Current = (float)Math.Round(P5Current * p5Ratio, 2);
       P5PriceLbl.Text = string.Concat(P5Current + 0.001);
-      P5DifferenceLbl.Text = string.Concat(Math.Round((double)(P5Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P5DifferenceLbl.Text) / (currentPrice * 0.01);
+      P5DifferenceLbl.Text = string.Concat(Math.Round(P5Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P5DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P5PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P5PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P5TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P5DifferenceLbl.Text) < 0.0)
       {
@@ -580,38 +565,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p6Ratio) || float.IsInfinity(p6Ratio) || p6Ratio == 1.0f)
         return;
-      var currentPrice = P6Current;
-      if (Math.Round((double)(P6Current * p6Ratio), 2) >= P6Max)
+      var oldPrice = P6Current;
+      if (Math.Round(P6Current * p6Ratio, 2) >= P6Max)
       {
         P6Current = P6Max;
-        if (P6Current == currentPrice)
+        if (P6Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P6Current * p6Ratio), 2) <= P6Min)
+      else if (Math.Round(P6Current * p6Ratio, 2) <= P6Min)
       {
         P6Current = P6Min;
-        if (P6Current == currentPrice)
+        if (P6Current == oldPrice)
           return;
       }
       else
-        P6Current = (float)Math.Round((double)(P6Current * p6Ratio), 2);
+        P6Current = (float)Math.Round(P6Current * p6Ratio, 2);
       P6PriceLbl.Text = string.Concat(P6Current + 0.001);
-      P6DifferenceLbl.Text = string.Concat(Math.Round((double)(P6Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P6DifferenceLbl.Text) / (currentPrice * 0.01);
+      P6DifferenceLbl.Text = string.Concat(Math.Round(P6Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P6DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P6PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P6PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P6TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P6DifferenceLbl.Text) < 0.0)
       {
@@ -633,38 +615,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p7Ratio) || float.IsInfinity(p7Ratio) || p7Ratio == 1.0f)
         return;
-      var currentPrice = P7Current;
-      if (Math.Round((double)(P7Current * p7Ratio), 2) >= P7Max)
+      var oldPrice = P7Current;
+      if (Math.Round(P7Current * p7Ratio, 2) >= P7Max)
       {
         P7Current = P7Max;
-        if (P7Current == currentPrice)
+        if (P7Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P7Current * p7Ratio), 2) <= P7Min)
+      else if (Math.Round(P7Current * p7Ratio, 2) <= P7Min)
       {
         P7Current = P7Min;
-        if (P7Current == currentPrice)
+        if (P7Current == oldPrice)
           return;
       }
       else
-        P7Current = (float)Math.Round((double)(P7Current * p7Ratio), 2);
+        P7Current = (float)Math.Round(P7Current * p7Ratio, 2);
       P7PriceLbl.Text = string.Concat(P7Current + 0.001);
-      P7DifferenceLbl.Text = string.Concat(Math.Round((double)(P7Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P7DifferenceLbl.Text) / (currentPrice * 0.01);
+      P7DifferenceLbl.Text = string.Concat(Math.Round(P7Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P7DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P7PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P7PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P7TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P7DifferenceLbl.Text) < 0.0)
       {
@@ -686,38 +665,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p8Ratio) || float.IsInfinity(p8Ratio) || p8Ratio == 1.0f)
         return;
-      var currentPrice = P8Current;
-      if (Math.Round((double)(P8Current * p8Ratio), 2) >= P8Max)
+      var oldPrice = P8Current;
+      if (Math.Round(P8Current * p8Ratio, 2) >= P8Max)
       {
         P8Current = P8Max;
-        if (P8Current == currentPrice)
+        if (P8Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P8Current * p8Ratio), 2) <= P8Min)
+      else if (Math.Round(P8Current * p8Ratio, 2) <= P8Min)
       {
         P8Current = P8Min;
-        if (P8Current == currentPrice)
+        if (P8Current == oldPrice)
           return;
       }
       else
-        P8Current = (float)Math.Round((double)(P8Current * p8Ratio), 2);
+        P8Current = (float)Math.Round(P8Current * p8Ratio, 2);
       P8PriceLbl.Text = string.Concat(P8Current + 0.001);
-      P8DifferenceLbl.Text = string.Concat(Math.Round((double)(P8Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P8DifferenceLbl.Text) / (currentPrice * 0.01);
+      P8DifferenceLbl.Text = string.Concat(Math.Round(P8Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P8DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P8PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P8PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P8TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P8DifferenceLbl.Text) < 0.0)
       {
@@ -739,38 +715,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p9Ratio) || float.IsInfinity(p9Ratio) || p9Ratio == 1.0f)
         return;
-      var currentPrice = P9Current;
-      if (Math.Round((double)(P9Current * p9Ratio), 2) >= P9Max)
+      var oldPrice = P9Current;
+      if (Math.Round(P9Current * p9Ratio, 2) >= P9Max)
       {
         P9Current = P9Max;
-        if (P9Current == currentPrice)
+        if (P9Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P9Current * p9Ratio), 2) <= P9Min)
+      else if (Math.Round(P9Current * p9Ratio, 2) <= P9Min)
       {
         P9Current = P9Min;
-        if (P9Current == currentPrice)
+        if (P9Current == oldPrice)
           return;
       }
       else
-        P9Current = (float)Math.Round((double)(P9Current * p9Ratio), 2);
+        P9Current = (float)Math.Round(P9Current * p9Ratio, 2);
       P9PriceLbl.Text = string.Concat(P9Current + 0.001);
-      P9DifferenceLbl.Text = string.Concat(Math.Round((double)(P9Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P9DifferenceLbl.Text) / (currentPrice * 0.01);
+      P9DifferenceLbl.Text = string.Concat(Math.Round(P9Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P9DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P9PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P9PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P9TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P9DifferenceLbl.Text) < 0.0)
       {
@@ -792,38 +765,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p10Ratio) || float.IsInfinity(p10Ratio) || p10Ratio == 1.0f)
         return;
-      var currentPrice = P10Current;
-      if (Math.Round((double)(P10Current * p10Ratio), 2) >= P10Max)
+      var oldPrice = P10Current;
+      if (Math.Round(P10Current * p10Ratio, 2) >= P10Max)
       {
         P10Current = P10Max;
-        if (P10Current == currentPrice)
+        if (P10Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P10Current * p10Ratio), 2) <= P10Min)
+      else if (Math.Round(P10Current * p10Ratio, 2) <= P10Min)
       {
         P10Current = P10Min;
-        if (P10Current == currentPrice)
+        if (P10Current == oldPrice)
           return;
       }
       else
-        P10Current = (float)Math.Round((double)(P10Current * p10Ratio), 2);
+        P10Current = (float)Math.Round(P10Current * p10Ratio, 2);
       P10PriceLbl.Text = string.Concat(P10Current + 0.001);
-      P10DifferenceLbl.Text = string.Concat(Math.Round((double)(P10Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P10DifferenceLbl.Text) / (currentPrice * 0.01);
+      P10DifferenceLbl.Text = string.Concat(Math.Round(P10Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P10DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P10PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P10PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P10TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P10DifferenceLbl.Text) < 0.0)
       {
@@ -845,38 +815,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p11Ratio) || float.IsInfinity(p11Ratio) || p11Ratio == 1.0f)
         return;
-      var currentPrice = P11Current;
-      if (Math.Round((double)(P11Current * p11Ratio), 2) >= P11Max)
+      var oldPrice = P11Current;
+      if (Math.Round(P11Current * p11Ratio, 2) >= P11Max)
       {
         P11Current = P11Max;
-        if (P11Current == currentPrice)
+        if (P11Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P11Current * p11Ratio), 2) <= P11Min)
+      else if (Math.Round(P11Current * p11Ratio, 2) <= P11Min)
       {
         P11Current = P11Min;
-        if (P11Current == currentPrice)
+        if (P11Current == oldPrice)
           return;
       }
       else
-        P11Current = (float)Math.Round((double)(P11Current * p11Ratio), 2);
+        P11Current = (float)Math.Round(P11Current * p11Ratio, 2);
       P11PriceLbl.Text = string.Concat(P11Current + 0.001);
-      P11DifferenceLbl.Text = string.Concat(Math.Round((double)(P11Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P11DifferenceLbl.Text) / (currentPrice * 0.01);
+      P11DifferenceLbl.Text = string.Concat(Math.Round(P11Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P11DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P11PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P11PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P11TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P11DifferenceLbl.Text) < 0.0)
       {
@@ -898,38 +865,35 @@ namespace KoersEngine
     {
       if (float.IsNaN(p12Ratio) || float.IsInfinity(p12Ratio) || p12Ratio == 1.0f)
         return;
-      var currentPrice = P12Current;
-      if (Math.Round((double)(P12Current * p12Ratio), 2) >= P12Max)
+      var oldPrice = P12Current;
+      if (Math.Round(P12Current * p12Ratio, 2) >= P12Max)
       {
         P12Current = P12Max;
-        if (P12Current == currentPrice)
+        if (P12Current == oldPrice)
           return;
       }
-      else if (Math.Round((double)(P12Current * p12Ratio), 2) <= P12Min)
+      else if (Math.Round(P12Current * p12Ratio, 2) <= P12Min)
       {
         P12Current = P12Min;
-        if (P12Current == currentPrice)
+        if (P12Current == oldPrice)
           return;
       }
       else
-        P12Current = (float)Math.Round((double)(P12Current * p12Ratio), 2);
+        P12Current = (float)Math.Round(P12Current * p12Ratio, 2);
       P12PriceLbl.Text = Convert.ToString(P12Current + 0.001);
-      P12DifferenceLbl.Text = string.Concat(Math.Round((double)(P12Current - currentPrice), 2).ToString("0.0#"), "0");
-      var num = Convert.ToDouble(P12DifferenceLbl.Text) / (currentPrice * 0.01);
+      P12DifferenceLbl.Text = string.Concat(Math.Round(P12Current - oldPrice, 2).ToString("0.0#"), "0");
+      var percent = Convert.ToDouble(P12DifferenceLbl.Text) / (oldPrice * 0.01);
       string format;
-      double num1;
-      if (num >= 10.0)
+      if (percent >= 10.0)
       {
         format = "{0:0.00}";
-        num1 = 3.0;
       }
       else
       {
         format = "{0:0.000}";
-        num1 = 3.0;
       }
 
-      P12PercentLbl.Text = string.Format(format, Math.Round(num, (int)num1)) + "%";
+      P12PercentLbl.Text = string.Format(format, Math.Round(percent, 3)) + "%";
       P12TimeLbl.Text = DateTime.Now.ToString("HH:mm");
       if (Convert.ToDouble(P12DifferenceLbl.Text) < 0.0)
       {
@@ -954,45 +918,44 @@ namespace KoersEngine
     /// </summary>
     private void Highlight(int product)
     {
-      var yellow = Color.Yellow;
       P1Lbl.ForeColor = P1EuroLbl.ForeColor = P1PriceLbl.ForeColor = P1TimeLbl.ForeColor = P2Lbl.ForeColor = P2EuroLbl.ForeColor = P2PriceLbl.ForeColor = P2TimeLbl.ForeColor = P3Lbl.ForeColor = P3EuroLbl.ForeColor = P3PriceLbl.ForeColor = P3TimeLbl.ForeColor = P4Lbl.ForeColor = P4EuroLbl.ForeColor = P4PriceLbl.ForeColor = P4TimeLbl.ForeColor = P5Lbl.ForeColor = P5EuroLbl.ForeColor = P5PriceLbl.ForeColor = P5TimeLbl.ForeColor = P6Lbl.ForeColor = P6EuroLbl.ForeColor = P6PriceLbl.ForeColor = P6TimeLbl.ForeColor = P7Lbl.ForeColor = P7EuroLbl.ForeColor = P7PriceLbl.ForeColor = P7TimeLbl.ForeColor = P8Lbl.ForeColor = P8EuroLbl.ForeColor = P8PriceLbl.ForeColor = P8TimeLbl.ForeColor = P9Lbl.ForeColor = P9EuroLbl.ForeColor = P9PriceLbl.ForeColor = P9TimeLbl.ForeColor = P10Lbl.ForeColor = P10EuroLbl.ForeColor = P10PriceLbl.ForeColor = P10TimeLbl.ForeColor = P11Lbl.ForeColor = P11EuroLbl.ForeColor = P11PriceLbl.ForeColor = P11TimeLbl.ForeColor = P12Lbl.ForeColor = P12EuroLbl.ForeColor = P12PriceLbl.ForeColor = P12TimeLbl.ForeColor = Color.LightGray;
       switch (product)
       {
         case 1:
-          P1Lbl.ForeColor = P1EuroLbl.ForeColor = P1PriceLbl.ForeColor = P1TimeLbl.ForeColor = yellow;
+          P1Lbl.ForeColor = P1EuroLbl.ForeColor = P1PriceLbl.ForeColor = P1TimeLbl.ForeColor = Color.Yellow;
           break;
         case 2:
-          P2Lbl.ForeColor = P2EuroLbl.ForeColor = P2PriceLbl.ForeColor = P2TimeLbl.ForeColor = yellow;
+          P2Lbl.ForeColor = P2EuroLbl.ForeColor = P2PriceLbl.ForeColor = P2TimeLbl.ForeColor = Color.Yellow;
           break;
         case 3:
-          P3Lbl.ForeColor = P3EuroLbl.ForeColor = P3PriceLbl.ForeColor = P3TimeLbl.ForeColor = yellow;
+          P3Lbl.ForeColor = P3EuroLbl.ForeColor = P3PriceLbl.ForeColor = P3TimeLbl.ForeColor = Color.Yellow;
           break;
         case 4:
-          P4Lbl.ForeColor = P4EuroLbl.ForeColor = P4PriceLbl.ForeColor = P4TimeLbl.ForeColor = yellow;
+          P4Lbl.ForeColor = P4EuroLbl.ForeColor = P4PriceLbl.ForeColor = P4TimeLbl.ForeColor = Color.Yellow;
           break;
         case 5:
-          P5Lbl.ForeColor = P5EuroLbl.ForeColor = P5PriceLbl.ForeColor = P5TimeLbl.ForeColor = yellow;
+          P5Lbl.ForeColor = P5EuroLbl.ForeColor = P5PriceLbl.ForeColor = P5TimeLbl.ForeColor = Color.Yellow;
           break;
         case 6:
-          P6Lbl.ForeColor = P6EuroLbl.ForeColor = P6PriceLbl.ForeColor = P6TimeLbl.ForeColor = yellow;
+          P6Lbl.ForeColor = P6EuroLbl.ForeColor = P6PriceLbl.ForeColor = P6TimeLbl.ForeColor = Color.Yellow;
           break;
         case 7:
-          P7Lbl.ForeColor = P7EuroLbl.ForeColor = P7PriceLbl.ForeColor = P7TimeLbl.ForeColor = yellow;
+          P7Lbl.ForeColor = P7EuroLbl.ForeColor = P7PriceLbl.ForeColor = P7TimeLbl.ForeColor = Color.Yellow;
           break;
         case 8:
-          P8Lbl.ForeColor = P8EuroLbl.ForeColor = P8PriceLbl.ForeColor = P8TimeLbl.ForeColor = yellow;
+          P8Lbl.ForeColor = P8EuroLbl.ForeColor = P8PriceLbl.ForeColor = P8TimeLbl.ForeColor = Color.Yellow;
           break;
         case 9:
-          P9Lbl.ForeColor = P9EuroLbl.ForeColor = P9PriceLbl.ForeColor = P9TimeLbl.ForeColor = yellow;
+          P9Lbl.ForeColor = P9EuroLbl.ForeColor = P9PriceLbl.ForeColor = P9TimeLbl.ForeColor = Color.Yellow;
           break;
         case 10:
-          P10Lbl.ForeColor = P10EuroLbl.ForeColor = P10PriceLbl.ForeColor = P10TimeLbl.ForeColor = yellow;
+          P10Lbl.ForeColor = P10EuroLbl.ForeColor = P10PriceLbl.ForeColor = P10TimeLbl.ForeColor = Color.Yellow;
           break;
         case 11:
-          P11Lbl.ForeColor = P11EuroLbl.ForeColor = P11PriceLbl.ForeColor = P11TimeLbl.ForeColor = yellow;
+          P11Lbl.ForeColor = P11EuroLbl.ForeColor = P11PriceLbl.ForeColor = P11TimeLbl.ForeColor = Color.Yellow;
           break;
         case 12:
-          P12Lbl.ForeColor = P12EuroLbl.ForeColor = P12PriceLbl.ForeColor = P12TimeLbl.ForeColor = yellow;
+          P12Lbl.ForeColor = P12EuroLbl.ForeColor = P12PriceLbl.ForeColor = P12TimeLbl.ForeColor = Color.Yellow;
           break;
       }
     }
@@ -1093,72 +1056,60 @@ namespace KoersEngine
       // Convert.ToInt32 rounds to the nearest integer, with halves going to the even neighbour,
       // rather than truncating. Values 0 and 100 therefore each get about half the weight of the
       // others.
-      var num1 = Convert.ToInt32(100.0f * (float)random.NextDouble());
-      if (num1 == 1)
+      var draw = Convert.ToInt32(100.0f * (float)random.NextDouble());
+      if (draw == 1)
       {
-        var num2 = 1.0f;
         // The rise ratio is 1 + (k·u + 1)/100. Here, with k = 2.08, the price goes up between 1 %
         // and 3.08 %. Each product has its own k, and the rise is still clamped at Max inside
         // ChangePn.
-        ChangeP1(num2 + (2.08f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP1(1.0f + (2.08f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 2)
+      else if (draw == 2)
       {
-        var num2 = 1.0f;
-        ChangeP2(num2 + (2.37f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP2(1.0f + (2.37f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 3)
+      else if (draw == 3)
       {
-        var num2 = 1.0f;
-        ChangeP3(num2 + (2.15f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP3(1.0f + (2.15f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 4)
+      else if (draw == 4)
       {
-        var num2 = 1.0f;
-        ChangeP4(num2 + (1.18f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP4(1.0f + (1.18f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 5)
+      else if (draw == 5)
       {
-        var num2 = 1.0f;
-        ChangeP5(num2 + (1.95f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP5(1.0f + (1.95f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 6)
+      else if (draw == 6)
       {
-        var num2 = 1.0f;
-        ChangeP6(num2 + (2.32f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP6(1.0f + (2.32f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 7)
+      else if (draw == 7)
       {
-        var num2 = 1.0f;
-        ChangeP7(num2 + (2.03f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP7(1.0f + (2.03f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 8)
+      else if (draw == 8)
       {
-        var num2 = 1.0f;
-        ChangeP8(num2 + (2.46f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP8(1.0f + (2.46f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 9)
+      else if (draw == 9)
       {
-        var num2 = 1.0f;
-        ChangeP9(num2 + (1.85f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP9(1.0f + (1.85f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 10)
+      else if (draw == 10)
       {
-        var num2 = 1.0f;
-        ChangeP10(num2 + (3.5f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP10(1.0f + (3.5f * (float)random.NextDouble() + 1f) / 100f);
       }
-      else if (num1 == 11)
+      else if (draw == 11)
       {
-        var num2 = 1.0f;
-        ChangeP11(num2 + (2.18f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP11(1.0f + (2.18f * (float)random.NextDouble() + 1f) / 100f);
       }
       else
       {
         // Results 0 and 13–100 fall through to here and leave every price unchanged.
-        if (num1 != 12)
+        if (draw != 12)
           return;
-        var num2 = 1.0f;
-        ChangeP12(num2 + (1.8f * (float)random.NextDouble() + 1f) / 100f);
+        ChangeP12(1.0f + (1.8f * (float)random.NextDouble() + 1f) / 100f);
       }
     }
 
@@ -1175,35 +1126,35 @@ namespace KoersEngine
     private void TimeTmr_Tick(object eventSender, EventArgs eventArgs)
     {
       TimeLbl.Text = DateTime.Now.ToString("HH:mm:ss");
-      var str = "";
+      var dayName = "";
       switch (DateTime.Today.DayOfWeek)
       {
         case DayOfWeek.Sunday:
-          str = "zo";
+          dayName = "zo";
           break;
         case DayOfWeek.Monday:
-          str = "ma";
+          dayName = "ma";
           break;
         case DayOfWeek.Tuesday:
-          str = "di";
+          dayName = "di";
           break;
         case DayOfWeek.Wednesday:
-          str = "wo";
+          dayName = "wo";
           break;
         case DayOfWeek.Thursday:
-          str = "do";
+          dayName = "do";
           break;
         case DayOfWeek.Friday:
-          str = "vr";
+          dayName = "vr";
           break;
         case DayOfWeek.Saturday:
-          str = "za";
+          dayName = "za";
           break;
       }
 
       // "dd MMM" uses the current culture's month abbreviations, so the month text follows the
       // machine's regional settings. The header label auto-sizes to fit.
-      Header2Lbl.Text = "    502  RTL7  " + str + " " + DateTime.Today.ToString("dd MMM");
+      Header2Lbl.Text = "    502  RTL7  " + dayName + " " + DateTime.Today.ToString("dd MMM");
     }
 
     /// <summary>
