@@ -556,7 +556,7 @@ namespace KoersEngine
             this.FooterD.Size = new System.Drawing.Size(337, 20);
             this.FooterD.TabIndex = 116;
             this.FooterD.Text = "Daggrafiek.... 541";
-            this.FooterD.TextChanged += new System.EventHandler(this.Text2_TextChanged);
+            this.FooterD.TextChanged += new System.EventHandler(this.FooterD_TextChanged);
             //
             //FooterB
             //
@@ -572,7 +572,7 @@ namespace KoersEngine
             this.FooterB.Size = new System.Drawing.Size(337, 20);
             this.FooterB.TabIndex = 113;
             this.FooterB.Text = "Heineken lanceert nieuwe reclamecampagne...";
-            this.FooterB.TextChanged += new System.EventHandler(this.Text1_TextChanged);
+            this.FooterB.TextChanged += new System.EventHandler(this.FooterB_TextChanged);
             //
             //P1MaxTxt
             //

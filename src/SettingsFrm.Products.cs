@@ -394,17 +394,17 @@ internal partial class SettingsFrm : Form
 	/// Validates one product row. Only the four numeric texts decide the result, so an empty or
 	/// blank name still counts as valid.
 	/// </summary>
-	private bool IsValid(TextBox textBox, string text1, string text2, string text3, string text4, bool changeNameBackColor = true)
+	private bool IsValid(TextBox nameBox, string upText, string downText, string minText, string maxText, bool changeNameBackColor = true)
 	{
 		if (changeNameBackColor)
 		{
 			// The name box is coloured green on every check, whether the numbers pass or not. It
 			// goes back to white only after a save or a SetPxName call.
-			textBox.BackColor = Color.LightGreen;
+			nameBox.BackColor = Color.LightGreen;
 		}
 		// && stops at the first field that fails, so the later fields are not parsed once one is
 		// rejected.
-		return IsValid(text1) && IsValid(text2) && IsValid(text3) && IsValid(text4, true);
+		return IsValid(upText) && IsValid(downText) && IsValid(minText) && IsValid(maxText, true);
 	}
 
 	/// <summary>
@@ -522,7 +522,7 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P1DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P1PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P1TimeLbl.Visible = enable;
-		DisableP1Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP1Btn.Text = enable ? "Disable" : "Enable";
 	}
 
 	/// <summary>
@@ -536,7 +536,7 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P2DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P2PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P2TimeLbl.Visible = enable;
-		DisableP2Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP2Btn.Text = enable ? "Disable" : "Enable";
 	}
 
 	/// <summary>
@@ -550,7 +550,7 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P3DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P3PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P3TimeLbl.Visible = enable;
-		DisableP3Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP3Btn.Text = enable ? "Disable" : "Enable";
 	}
 
 	/// <summary>
@@ -564,7 +564,7 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P4DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P4PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P4TimeLbl.Visible = enable;
-		DisableP4Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP4Btn.Text = enable ? "Disable" : "Enable";
 	}
 
 	/// <summary>
@@ -578,7 +578,7 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P5DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P5PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P5TimeLbl.Visible = enable;
-		DisableP5Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP5Btn.Text = enable ? "Disable" : "Enable";
 	}
 
 	/// <summary>
@@ -592,7 +592,7 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P6DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P6PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P6TimeLbl.Visible = enable;
-		DisableP6Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP6Btn.Text = enable ? "Disable" : "Enable";
 	}
 
 	/// <summary>
@@ -606,6 +606,6 @@ internal partial class SettingsFrm : Form
 		My.Project.Forms.TeletextFrm.P7DifferenceLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P7PercentLbl.Visible = enable;
 		My.Project.Forms.TeletextFrm.P7TimeLbl.Visible = enable;
-		DisableP7Btn.Text = ((!enable) ? "Enable" : "Disable");
+		DisableP7Btn.Text = enable ? "Disable" : "Enable";
 	}
 }

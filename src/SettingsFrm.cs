@@ -402,11 +402,11 @@ namespace KoersEngine
             // The new state comes from the button caption. A caption of "Disable" means the
             // product is turned off, and any other caption turns it on. EnableP1 is expected to
             // keep the caption in step with that state.
-            bool val = DisableP1Btn.Text != "Disable";
-            EnableP1(val);
+            bool enable = DisableP1Btn.Text != "Disable";
+            EnableP1(enable);
             // The setting changes only after the form has been updated. The whole settings object
             // is then saved at once, so every click writes to storage.
-            My.Project.Settings.Product1.Enabled = val;
+            My.Project.Settings.Product1.Enabled = enable;
             // Saving here means an enable or disable survives a restart without any separate save
             // step.
             Settings.Serializer.Save(My.Project.Settings);
@@ -414,89 +414,89 @@ namespace KoersEngine
 
         private void DisableP2Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP2Btn.Text != "Disable";
-            EnableP2(val);
-            My.Project.Settings.Product2.Enabled = val;
+            bool enable = DisableP2Btn.Text != "Disable";
+            EnableP2(enable);
+            My.Project.Settings.Product2.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP3Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP3Btn.Text != "Disable";
-            EnableP3(val);
-            My.Project.Settings.Product3.Enabled = val;
+            bool enable = DisableP3Btn.Text != "Disable";
+            EnableP3(enable);
+            My.Project.Settings.Product3.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP4Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP4Btn.Text != "Disable";
-            EnableP4(val);
-            My.Project.Settings.Product4.Enabled = val;
+            bool enable = DisableP4Btn.Text != "Disable";
+            EnableP4(enable);
+            My.Project.Settings.Product4.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP5Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP5Btn.Text != "Disable";
-            EnableP5(val);
-            My.Project.Settings.Product5.Enabled = val;
+            bool enable = DisableP5Btn.Text != "Disable";
+            EnableP5(enable);
+            My.Project.Settings.Product5.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP6Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP6Btn.Text != "Disable";
-            EnableP6(val);
-            My.Project.Settings.Product6.Enabled = val;
+            bool enable = DisableP6Btn.Text != "Disable";
+            EnableP6(enable);
+            My.Project.Settings.Product6.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP7Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP7Btn.Text != "Disable";
-            EnableP7(val);
-            My.Project.Settings.Product7.Enabled = val;
+            bool enable = DisableP7Btn.Text != "Disable";
+            EnableP7(enable);
+            My.Project.Settings.Product7.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP8Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP8Btn.Text != "Disable";
-            EnableP8(val);
-            My.Project.Settings.Product8.Enabled = val;
+            bool enable = DisableP8Btn.Text != "Disable";
+            EnableP8(enable);
+            My.Project.Settings.Product8.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP9Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP9Btn.Text != "Disable";
-            EnableP9(val);
-            My.Project.Settings.Product9.Enabled = val;
+            bool enable = DisableP9Btn.Text != "Disable";
+            EnableP9(enable);
+            My.Project.Settings.Product9.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP10Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP10Btn.Text != "Disable";
-            EnableP10(val);
-            My.Project.Settings.Product10.Enabled = val;
+            bool enable = DisableP10Btn.Text != "Disable";
+            EnableP10(enable);
+            My.Project.Settings.Product10.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP11Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP11Btn.Text != "Disable";
-            EnableP11(val);
-            My.Project.Settings.Product11.Enabled = val;
+            bool enable = DisableP11Btn.Text != "Disable";
+            EnableP11(enable);
+            My.Project.Settings.Product11.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
         private void DisableP12Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
-            bool val = DisableP12Btn.Text != "Disable";
-            EnableP12(val);
-            My.Project.Settings.Product12.Enabled = val;
+            bool enable = DisableP12Btn.Text != "Disable";
+            EnableP12(enable);
+            My.Project.Settings.Product12.Enabled = enable;
             Settings.Serializer.Save(My.Project.Settings);
         }
 
@@ -533,107 +533,83 @@ namespace KoersEngine
         public void ResetP1Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP1Btn.BackColor = System.Drawing.Color.Yellow;
-            // The bounds are summed in float and halved on the next line. For example, Min 2.0 and
+            // The bounds are summed in float and then halved. For example, Min 2.0 and
             // Max 6.0 give 8.0, then 4.0. If Min is greater than Max, the result still lands
             // halfway between them.
-            float P1Med = My.Project.Forms.TeletextFrm.P1Min + My.Project.Forms.TeletextFrm.P1Max;
-            P1Med = P1Med / 2;
-            My.Project.Forms.TeletextFrm.P1Current = P1Med;
+            My.Project.Forms.TeletextFrm.P1Current = (My.Project.Forms.TeletextFrm.P1Min + My.Project.Forms.TeletextFrm.P1Max) / 2;
         }
 
         public void ResetP2Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP2Btn.BackColor = System.Drawing.Color.Yellow;
-            float P2Med = My.Project.Forms.TeletextFrm.P2Min + My.Project.Forms.TeletextFrm.P2Max;
-            P2Med = P2Med / 2;
-            My.Project.Forms.TeletextFrm.P2Current = P2Med;
+            My.Project.Forms.TeletextFrm.P2Current = (My.Project.Forms.TeletextFrm.P2Min + My.Project.Forms.TeletextFrm.P2Max) / 2;
         }
 
         public void ResetP3Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP3Btn.BackColor = System.Drawing.Color.Yellow;
-            float P3Med = My.Project.Forms.TeletextFrm.P3Min + My.Project.Forms.TeletextFrm.P3Max;
-            P3Med = P3Med / 2;
-            My.Project.Forms.TeletextFrm.P3Current = P3Med;
+            My.Project.Forms.TeletextFrm.P3Current = (My.Project.Forms.TeletextFrm.P3Min + My.Project.Forms.TeletextFrm.P3Max) / 2;
         }
 
         public void ResetP4Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP4Btn.BackColor = System.Drawing.Color.Yellow;
-            float P4Med = My.Project.Forms.TeletextFrm.P4Min + My.Project.Forms.TeletextFrm.P4Max;
-            P4Med = P4Med / 2;
-            My.Project.Forms.TeletextFrm.P4Current = P4Med;
+            My.Project.Forms.TeletextFrm.P4Current = (My.Project.Forms.TeletextFrm.P4Min + My.Project.Forms.TeletextFrm.P4Max) / 2;
         }
 
         public void ResetP5Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP5Btn.BackColor = System.Drawing.Color.Yellow;
-            float P5Med = My.Project.Forms.TeletextFrm.P5Min + My.Project.Forms.TeletextFrm.P5Max;
-            P5Med = P5Med / 2;
-            My.Project.Forms.TeletextFrm.P5Current = P5Med;
+            My.Project.Forms.TeletextFrm.P5Current = (My.Project.Forms.TeletextFrm.P5Min + My.Project.Forms.TeletextFrm.P5Max) / 2;
         }
 
         public void ResetP6Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP6Btn.BackColor = System.Drawing.Color.Yellow;
-            float P6Med = My.Project.Forms.TeletextFrm.P6Min + My.Project.Forms.TeletextFrm.P6Max;
-            P6Med = P6Med / 2;
-            My.Project.Forms.TeletextFrm.P6Current = P6Med;
+            My.Project.Forms.TeletextFrm.P6Current = (My.Project.Forms.TeletextFrm.P6Min + My.Project.Forms.TeletextFrm.P6Max) / 2;
         }
 
         public void ResetP7Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP7Btn.BackColor = System.Drawing.Color.Yellow;
-            float P7Med = My.Project.Forms.TeletextFrm.P7Min + My.Project.Forms.TeletextFrm.P7Max;
-            P7Med = P7Med / 2;
-            My.Project.Forms.TeletextFrm.P7Current = P7Med;
+            My.Project.Forms.TeletextFrm.P7Current = (My.Project.Forms.TeletextFrm.P7Min + My.Project.Forms.TeletextFrm.P7Max) / 2;
         }
 
         public void ResetP8Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP8Btn.BackColor = System.Drawing.Color.Yellow;
-            float P8Med = My.Project.Forms.TeletextFrm.P8Min + My.Project.Forms.TeletextFrm.P8Max;
-            P8Med = P8Med / 2;
-            My.Project.Forms.TeletextFrm.P8Current = P8Med;
+            My.Project.Forms.TeletextFrm.P8Current = (My.Project.Forms.TeletextFrm.P8Min + My.Project.Forms.TeletextFrm.P8Max) / 2;
         }
 
         public void ResetP9Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP9Btn.BackColor = System.Drawing.Color.Yellow;
-            float P9Med = My.Project.Forms.TeletextFrm.P9Min + My.Project.Forms.TeletextFrm.P9Max;
-            P9Med = P9Med / 2;
-            My.Project.Forms.TeletextFrm.P9Current = P9Med;
+            My.Project.Forms.TeletextFrm.P9Current = (My.Project.Forms.TeletextFrm.P9Min + My.Project.Forms.TeletextFrm.P9Max) / 2;
         }
 
         public void ResetP10Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP10Btn.BackColor = System.Drawing.Color.Yellow;
-            float P10Med = My.Project.Forms.TeletextFrm.P10Min + My.Project.Forms.TeletextFrm.P10Max;
-            P10Med = P10Med / 2;
-            My.Project.Forms.TeletextFrm.P10Current = P10Med;
+            My.Project.Forms.TeletextFrm.P10Current = (My.Project.Forms.TeletextFrm.P10Min + My.Project.Forms.TeletextFrm.P10Max) / 2;
         }
 
         public void ResetP11Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP11Btn.BackColor = System.Drawing.Color.Yellow;
-            float P11Med = My.Project.Forms.TeletextFrm.P11Min + My.Project.Forms.TeletextFrm.P11Max;
-            P11Med = P11Med / 2;
-            My.Project.Forms.TeletextFrm.P11Current = P11Med;
+            My.Project.Forms.TeletextFrm.P11Current = (My.Project.Forms.TeletextFrm.P11Min + My.Project.Forms.TeletextFrm.P11Max) / 2;
         }
 
         public void ResetP12Btn_Click(System.Object eventSender, EventArgs eventArgs)
         {
             ResetP12Btn.BackColor = System.Drawing.Color.Yellow;
-            float P12Med = My.Project.Forms.TeletextFrm.P12Min + My.Project.Forms.TeletextFrm.P12Max;
-            P12Med = P12Med / 2;
-            My.Project.Forms.TeletextFrm.P12Current = P12Med;
+            My.Project.Forms.TeletextFrm.P12Current = (My.Project.Forms.TeletextFrm.P12Min + My.Project.Forms.TeletextFrm.P12Max) / 2;
         }
 
         /// <summary>
         /// Any edit to footer B marks it as pending and enables its apply button. This includes a
         /// change that restores the saved text.
         /// </summary>
-        private void Text1_TextChanged(System.Object eventSender, EventArgs eventArgs)
+        private void FooterB_TextChanged(System.Object eventSender, EventArgs eventArgs)
         {
             FooterB.BackColor = System.Drawing.Color.LightGreen;
             FooterBBtn.Enabled = true;
@@ -642,7 +618,7 @@ namespace KoersEngine
         /// <summary>
         /// The same pending marker applies to footer D as to footer B.
         /// </summary>
-        private void Text2_TextChanged(System.Object eventSender, EventArgs eventArgs)
+        private void FooterD_TextChanged(System.Object eventSender, EventArgs eventArgs)
         {
             FooterD.BackColor = System.Drawing.Color.LightGreen;
             FooterDBtn.Enabled = true;
@@ -654,7 +630,7 @@ namespace KoersEngine
         /// argument must be the product's Max box. It is compared by reference to decide which rule
         /// applies, so callers pass the Max box both in its own slot and as the fifth argument.
         /// </summary>
-        private bool IsValid(TextBox changedTextBox, TextBox text2, TextBox text3, TextBox text4, TextBox MaxPrice)
+        private bool IsValid(TextBox changedTextBox, TextBox otherBox1, TextBox otherBox2, TextBox otherBox3, TextBox maxPriceBox)
         {
             // Only the changed box is normalised here. The final check runs the raw Text of every
             // box through the string overload, so a comma-typed value is judged by that overload's
@@ -669,8 +645,8 @@ namespace KoersEngine
                 // or (is the Max box and passes the max rule). Non-max entries must lie in [0,
                 // 10): 9.99 passes and 10 fails. The Max box skips the range test and is judged
                 // only by the string overload with its flag set.
-                if (result >= 0 && result < 10 && changedTextBox != MaxPrice || 
-                    changedTextBox == MaxPrice && IsValid(MaxPrice.Text, true))
+                if (result >= 0 && result < 10 && changedTextBox != maxPriceBox || 
+                    changedTextBox == maxPriceBox && IsValid(maxPriceBox.Text, true))
                 {
                     // While settings are being loaded into the boxes, a good value does not turn
                     // green. The box keeps its existing colour, so green marks only entries edited
@@ -680,7 +656,7 @@ namespace KoersEngine
                     // The button state depends on all five boxes, not just the one that changed. A
                     // valid new entry still leaves Update disabled while another box of the same
                     // product holds a bad value.
-                    return IsValid(changedTextBox.Text, false) && IsValid(text2.Text, false) && IsValid(text3.Text, false) && IsValid(text4.Text, false) && IsValid(MaxPrice.Text, true);
+                    return IsValid(changedTextBox.Text, false) && IsValid(otherBox1.Text, false) && IsValid(otherBox2.Text, false) && IsValid(otherBox3.Text, false) && IsValid(maxPriceBox.Text, true);
                 }
             }
             // Reached when parsing fails or the range rule fails. Unlike the green path, this
@@ -689,7 +665,7 @@ namespace KoersEngine
             changedTextBox.BackColor = System.Drawing.Color.LightSalmon;
             // The return value is not forced to false here. The combined check is run again, so
             // the result can still be true even though this box was marked as bad.
-            return IsValid(changedTextBox.Text, false) && IsValid(text2.Text, false) && IsValid(text3.Text, false) && IsValid(text4.Text, false) && IsValid(MaxPrice.Text, true);
+            return IsValid(changedTextBox.Text, false) && IsValid(otherBox1.Text, false) && IsValid(otherBox2.Text, false) && IsValid(otherBox3.Text, false) && IsValid(maxPriceBox.Text, true);
         }
     }
 }
