@@ -14,11 +14,11 @@ namespace KoersEngine
         [DebuggerNonUserCode()]
         public RegisterFrm()
         {
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KassaFrm_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.RegisterFrm_KeyPress);
             this.InitializeComponent();
         }
 
-        private void KassaFrm_KeyPress(object eventSender, KeyPressEventArgs eventArgs)
+        private void RegisterFrm_KeyPress(object eventSender, KeyPressEventArgs eventArgs)
         {
             int keyAscii = Strings.Asc(eventArgs.KeyChar);
             switch (Strings.Asc(Strings.UCase(eventArgs.KeyChar)))
@@ -78,7 +78,7 @@ namespace KoersEngine
             amountLbl.ForeColor = Color.Yellow;
             nameLbl.ForeColor = Color.Yellow;
             amountLbl.Text = Convert.ToString(Convert.ToDouble(amountLbl.Text) + 1d);
-            TotalLbl.Text = Convert.ToString(Convert.ToDouble(TotalLbl.Text) * 1d + Math.Round(Convert.ToDouble(priceText), 2));
+            TotalLbl.Text = Convert.ToString(Convert.ToDouble(TotalLbl.Text) + Math.Round(Convert.ToDouble(priceText), 2));
         }
 
         public void ClearAll()
@@ -191,7 +191,7 @@ namespace KoersEngine
             ClearAll();
         }
 
-        private void KassaFrm_FormClosing(object sender, FormClosingEventArgs e)
+        private void RegisterFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = true;
         }
@@ -269,7 +269,7 @@ namespace KoersEngine
             base.Dispose(Disposing);
         }
 
-        // Déclaration requise par le Concepteur Windows Form
+        // Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.ToolTip ToolTip1;
         public System.Windows.Forms.Label P1Lbl;
@@ -888,7 +888,7 @@ namespace KoersEngine
             this.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Kassa";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.KassaFrm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RegisterFrm_FormClosing);
             productsGbx.ResumeLayout(false);
             totalGbx.ResumeLayout(false);
             totalGbx.PerformLayout();
