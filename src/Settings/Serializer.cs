@@ -14,34 +14,34 @@ namespace KoersEngine.Settings
 
         public static void Save(SettingsObject settings)
         {
-            XmlDocument xsettings = new XmlDocument();
-            XmlSerializer xsSubmit = new XmlSerializer(settings.GetType());
+            XmlDocument document = new XmlDocument();
+            XmlSerializer serializer = new XmlSerializer(settings.GetType());
             using (MemoryStream stream = new MemoryStream())
             {
-                xsSubmit.Serialize(stream, settings);
+                serializer.Serialize(stream, settings);
                 // Rewind the stream so the document reads the serialized XML from the start
                 // instead of from the end.
                 stream.Position = 0;
-                xsettings.Load(stream);
+                document.Load(stream);
                 // This overwrites any existing settings file.
-                xsettings.Save(fileName);
+                document.Save(fileName);
             }
         }
 
         public static SettingsObject Load()
         {
-            XmlDocument xsettings = new XmlDocument();
+            XmlDocument document = new XmlDocument();
             // With no resolver, the file cannot pull in external entities or DTDs during loading.
-            xsettings.XmlResolver = null;
-            xsettings.Load(fileName);
-            string xmlString = xsettings.OuterXml;
+            document.XmlResolver = null;
+            document.Load(fileName);
+            string xmlString = document.OuterXml;
 
-            using (StringReader read = new StringReader(xmlString))
+            using (StringReader stringReader = new StringReader(xmlString))
             {
                 // Create an XmlSerializer for type SettingsObject.
                 XmlSerializer serializer = new XmlSerializer(typeof(SettingsObject));
 
-                using (XmlReader reader = new XmlTextReader(read) { XmlResolver = null })
+                using (XmlReader reader = new XmlTextReader(stringReader) { XmlResolver = null })
                 {
                     return (SettingsObject)serializer.Deserialize(reader);
 
