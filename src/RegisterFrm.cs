@@ -87,7 +87,7 @@ namespace KoersEngine
             Label[] nameLabels = { P1Lbl, P2Lbl, P3Lbl, P4Lbl, P5Lbl, P6Lbl, P7Lbl, P8Lbl, P9Lbl, P10Lbl, P11Lbl, P12Lbl };
             foreach (Label amountLbl in amountLabels)
             {
-                amountLbl.Text = Convert.ToString(0);
+                amountLbl.Text = "0";
             }
             foreach (Label amountLbl in amountLabels)
             {
@@ -97,7 +97,7 @@ namespace KoersEngine
             {
                 nameLbl.ForeColor = Color.LightGray;
             }
-            TotalLbl.Text = Convert.ToString(0);
+            TotalLbl.Text = "0";
         }
 
         public void Sell()
