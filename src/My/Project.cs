@@ -420,24 +420,24 @@ namespace KoersEngine.My {
         /// </summary>
         public static Settings.SettingsObject DefaultSettings {
             get {
-                var defaults = new Settings.SettingsObject();
+                var so = new Settings.SettingsObject();
                 // MinPrice is below MaxPrice, so the default range is 1.0 to 2.0 and has a nonzero
                 // width of 1.0.
-                defaults.Product1 = new Settings.Product { Name = "Product 1", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product2 = new Settings.Product { Name = "Product 2", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product3 = new Settings.Product { Name = "Product 3", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product4 = new Settings.Product { Name = "Product 4", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product5 = new Settings.Product { Name = "Product 5", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product6 = new Settings.Product { Name = "Product 6", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product7 = new Settings.Product { Name = "Product 7", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product8 = new Settings.Product { Name = "Product 8", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product9 = new Settings.Product { Name = "Product 9", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product10 = new Settings.Product { Name = "Product 10", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product11 = new Settings.Product { Name = "Product 11", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.Product12 = new Settings.Product { Name = "Product 12", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
-                defaults.FooterB = "Footer B";
-                defaults.FooterD = "Footer D";
-                return defaults;
+                so.Product1 = new Settings.Product { Name = "Product 1", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product2 = new Settings.Product { Name = "Product 2", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product3 = new Settings.Product { Name = "Product 3", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product4 = new Settings.Product { Name = "Product 4", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product5 = new Settings.Product { Name = "Product 5", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product6 = new Settings.Product { Name = "Product 6", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product7 = new Settings.Product { Name = "Product 7", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product8 = new Settings.Product { Name = "Product 8", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product9 = new Settings.Product { Name = "Product 9", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product10 = new Settings.Product { Name = "Product 10", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product11 = new Settings.Product { Name = "Product 11", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.Product12 = new Settings.Product { Name = "Product 12", UpRatio = 4, DownRatio = 3, MinPrice = 1.0f, MaxPrice = 2.0f, Enabled = true };
+                so.FooterB = "Footer B";
+                so.FooterD = "Footer D";
+                return so;
             }
         }
     }
